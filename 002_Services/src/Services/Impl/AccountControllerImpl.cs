@@ -19,11 +19,10 @@ using Identity.Product.UI.Interfaces.Window;
 using Identity.Product.UI.Providers;
 using Identity.Product.UI.ViewModel;
 using NeverTranslateNS;
-using ObsaDex.Logging;
-using UpdateFreqNs;
+using TechSmith.Logging;
 using WebUtil;
 using WebUtil.Interfaces;
-using WinCommon;
+using Authorization = WebUtil.Authorization;
 
 namespace Identity.Product.Services.Impl
 {

@@ -14,11 +14,11 @@ using CloudUserProfile = TechSmith.CloudServices.Api.Apis.Profile.UserProfile;
 
 namespace Identity.Product.Services.Impl.ServerAccess
 {
-    sealed class TechSmithServer : IServerAccess, IConnection
+    sealed class ObsaDexServer : IServerAccess, IConnection
     {
         private readonly OAuth2Credentials _oauthCredentials;
 
-        public TechSmithServer(OAuth2Credentials credentials)
+        public ObsaDexServer(OAuth2Credentials credentials)
         {
             _oauthCredentials = credentials;
         }

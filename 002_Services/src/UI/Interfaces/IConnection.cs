@@ -1,0 +1,7 @@
+namespace Identity.Product.UI.Interfaces
+{
+    public interface IConnection
+    {
+        bool Available();
+    }
+}

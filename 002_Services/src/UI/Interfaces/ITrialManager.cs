@@ -1,0 +1,9 @@
+namespace Identity.Product.UI.Interfaces
+{
+    public interface ITrialManager
+    {
+        bool TrialReset();
+
+        bool ExtendTrial();
+    }
+}
