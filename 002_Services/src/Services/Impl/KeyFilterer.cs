@@ -6,7 +6,7 @@ namespace Identity.Product.Services.Impl
 {
     internal static class KeyFilterer
     {
-        // A key unlocks the product's major version and the ones before it; counterfeit keys unlock nothing.
+        // A key unlocks its own major version and the ones before it; counterfeit keys unlock nothing.
         public static IReadOnlyCollection<License> ValidKeysForVersion(IEnumerable<License> keys, string version)
         {
             int major = Major(version);
