@@ -52,8 +52,7 @@ namespace WebUtil
         }
 
         /// <summary>
-        /// Returns the whole HTTP response (status line, headers and body) sent to the browser for the redirect;
-        /// when unset or returning null a short plain-text page is sent.
+        /// Returns the whole HTTP response (status line, headers and body) sent to the browser for the redirect.
         /// </summary>
         public Func<ResponseType, string> GetResponseHtml { get; set; }
 
@@ -201,7 +200,7 @@ namespace WebUtil
             Exception failure = null;
             try
             {
-                string response = GetResponseHtml?.Invoke(type) ?? DefaultResponse(type);
+                string response = GetResponseHtml(type);
                 await WriteAsync(stream, response, CancellationToken.None).ConfigureAwait(false);
             }
             catch (IOException)
@@ -266,25 +265,6 @@ namespace WebUtil
         private static async Task WriteAsync(NetworkStream stream, string response, CancellationToken token)
         {
             await stream.WriteAsync(Encoding.UTF8.GetBytes(response), token).ConfigureAwait(false);
-        }
-
-        private static string DefaultResponse(ResponseType type)
-        {
-            string message;
-            switch (type)
-            {
-                case ResponseType.Success:
-                    message = "Sign-in completed. You can close this window.";
-                    break;
-                case ResponseType.NoPermissions:
-                    message = "Sign-in failed: access was denied.";
-                    break;
-                default:
-                    message = "Sign-in failed.";
-                    break;
-            }
-
-            return "HTTP/1.1 200 OK\r\nContent-Type: text/plain; charset=UTF-8\r\nConnection: close\r\n\r\n" + message;
         }
 
         private static InvalidOperationException CreateSignInException(string error, string description)

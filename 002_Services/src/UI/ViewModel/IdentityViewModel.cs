@@ -1,7 +1,5 @@
 using System;
-using System.Globalization;
 using System.Windows.Input;
-using CommonManagedRes;
 using Identity.Product.UI.Interfaces;
 using NeverTranslateNS;
 
@@ -32,7 +30,6 @@ namespace Identity.Product.UI.ViewModel
         private bool _keyRegistered;
         private bool _keyTypeIsSingleUser;
         private bool _allowKeyPolling;
-        private string _keyError;
 
         public IdentityViewModel(IProductAction action, ITrialManager trialManager, IContentProvider provider)
         {
@@ -67,7 +64,6 @@ namespace Identity.Product.UI.ViewModel
                 if (SetField(ref _currentViewState, value))
                 {
                     _content = null;
-                    KeyError = null;
                     OnPropertyChanged(nameof(Content));
                     OnPropertyChanged(nameof(HelpTopic));
                 }
@@ -173,15 +169,6 @@ namespace Identity.Product.UI.ViewModel
             }
         }
 
-        /// <summary>
-        /// Why the last key entered did not unlock the product (null when there is nothing to say).
-        /// </summary>
-        public string KeyError
-        {
-            get { return _keyError; }
-            private set { SetField(ref _keyError, value); }
-        }
-
         public ICommand EnterKeyCommand { get; }
 
         public ICommand SignInToRetrieveKeyCommand { get; }
@@ -240,9 +227,7 @@ namespace Identity.Product.UI.ViewModel
                 return;
             }
 
-            KeyError = _action.UnlockProductFromKey(key)
-                ? null
-                : string.Format(CultureInfo.CurrentCulture, IdentityProductSDK.InvalidKeyMessage, ProductVm.ProductName);
+            _action.UnlockProductFromKey(key);
         }
 
         private static ContentType ContentTypeOf(ViewState state)

@@ -44,7 +44,6 @@ namespace Identity.Product.UI.Views
             StackPanel enterKey = Ui.Stack(
                 Ui.Label(IdentityProductSDK.KeyLabel),
                 keyBox,
-                Ui.BoundText(nameof(IdentityViewModel.KeyError)),
                 Ui.Buttons(
                     Ui.Button(IdentityProductSDK.UnlockButton, nameof(IdentityViewModel.UnlockCommand)),
                     Ui.ShowWhen(Ui.Button(IdentityProductSDK.SignInToFindKeyButton, nameof(IdentityViewModel.SignInToRetrieveKeyCommand)),
