@@ -1002,11 +1002,14 @@ namespace Identity.Product.Services.Impl
 				return false;
 			}
 
-			var vm = (IdentityViewModel)_identityWindow.Window.ViewModel;
-			vm.OriginalKey = _profile.License.Key;
+			var vm = _identityWindow.HasWindow ? (IdentityViewModel)_identityWindow.Window.ViewModel : null;
+			if (vm != null)
+			{
+				vm.OriginalKey = _profile.License.Key;
+			}
 
 			UpdateSignInControl();
-			if (vm.CurrentViewState != IdentityViewModel.ViewState.Registered)
+			if (vm != null && vm.CurrentViewState != IdentityViewModel.ViewState.Registered)
 			{
 				_identityWindow.Shutdown(Outcome.Close);
 			}
@@ -1102,7 +1105,7 @@ namespace Identity.Product.Services.Impl
 			{
 				vm.Message = string.Format(System.Globalization.CultureInfo.CurrentCulture, IdentityProductSDK.FoundPrevVersionKey, _product.Name,
 					invalidKey == null ? NeverTranslateClass.NeverTranslate("{unknown version}") : invalidKey.ProductVersion,
-					_provider.GetUpgradeCenterLink(), _provider.GetPreviousVersionDownloadLink());
+					GetUpgradeCenterLink(), GetPreviousVersionDownloadLink());
 			}
 			_messageWindow.Window.ViewModel = vm;
 
@@ -1283,7 +1286,7 @@ namespace Identity.Product.Services.Impl
 					};
 					vm.ProductVm.Copy(_product);
 					vm.Message = string.Format(System.Globalization.CultureInfo.CurrentCulture, IdentityProductSDK.KeyEnteredForPrevVersion,
-						_product.Name, _profile.License.ProductVersion, _provider.GetUpgradeCenterLink(), _provider.GetPreviousVersionDownloadLink());
+						_product.Name, _profile.License.ProductVersion, GetUpgradeCenterLink(), GetPreviousVersionDownloadLink());
 					_messageWindow.Window.ViewModel = vm;
 					_messageWindow.Window.ShowModal();
 					_profile.License.Clear();

@@ -25,7 +25,7 @@ namespace Identity.Product.Services.Model
 
         public void Clear()
         {
-            Key = null;
+            Key = string.Empty;
             KeyType = default;
             KeySource = default;
             ProductVersion = null;
