@@ -185,19 +185,12 @@ namespace TechSmith.CloudServices.Api.OAuth
 
         internal static TechSmithAccessToken Refresh(TechSmithAccessToken token)
         {
-            return new TechSmithAccessToken
-            {
-                CreationTime = DateTime.UtcNow,
-                AccessToken = NewAccessToken(),
-                ExpiresIn = LifetimeSeconds,
-                RefreshToken = token.RefreshToken,
-                TokenType = "Bearer",
-                Scope = token.Scope,
-                DisplayName = token.DisplayName,
-                EmailAddress = token.EmailAddress,
-                IsActivated = token.IsActivated,
-                TechsmithId = token.TechsmithId
-            };
+            var refreshed = Issue(token.TechsmithId, token.Scope);
+            refreshed.RefreshToken = token.RefreshToken;
+            refreshed.DisplayName = token.DisplayName;
+            refreshed.EmailAddress = token.EmailAddress;
+            refreshed.IsActivated = token.IsActivated;
+            return refreshed;
         }
 
         internal static Task<TechSmithAccessToken> Refuse(string what)

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Specialized;
 using System.Diagnostics;
-using System.Diagnostics.CodeAnalysis;
 using System.Globalization;
 using System.IO;
 using System.Net;
@@ -272,10 +271,7 @@ namespace WebUtil
             string message = string.IsNullOrEmpty(description)
                 ? string.Format(CultureInfo.InvariantCulture, "Sign-in failed: {0}", error)
                 : string.Format(CultureInfo.InvariantCulture, "Sign-in failed: {0} ({1})", error, description);
-            var ex = new InvalidOperationException(message);
-            ex.Data["error"] = error;
-            ex.Data["error_description"] = description;
-            return ex;
+            return new InvalidOperationException(message);
         }
 
         private void Fail(Session session, Exception ex)
@@ -298,7 +294,6 @@ namespace WebUtil
             return true;
         }
 
-        [SuppressMessage("Microsoft.Design", "CA1001:TypesThatOwnDisposableFieldsShouldBeDisposable", Justification = "The source only ever gets canceled, never a timer or wait handle; its token stays in use by connections still closing.")]
         private sealed class Session
         {
             private readonly CancellationTokenSource _stop = new CancellationTokenSource();

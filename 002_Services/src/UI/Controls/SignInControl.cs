@@ -13,12 +13,15 @@ namespace Identity.Product.UI.Controls
         public SignInControl()
         {
             const string signedIn = nameof(ProfileViewModel.SignedIn);
+            var picture = new Image { Width = 32, Height = 32, HorizontalAlignment = System.Windows.HorizontalAlignment.Left };
+            picture.SetBinding(Image.SourceProperty, nameof(ProfileViewModel.PictureUrl));
 
             Content = Ui.Stack(
                 Ui.ShowWhen(Ui.Label(IdentityProductSDK.LoadingLabel), nameof(ProfileViewModel.Loading)),
                 Ui.ShowWhen(
                     Ui.Stack(
                         Ui.Label(IdentityProductSDK.SignedInAsLabel),
+                        picture,
                         Ui.BoundText(nameof(ProfileViewModel.Name)),
                         Ui.BoundText(nameof(ProfileViewModel.Email)),
                         Ui.Buttons(
