@@ -47,7 +47,7 @@ namespace Identity.Product.Services.Impl.KeyConveyor
 
             var oauthToken = OAuthObjectFactory.TechSmithAccessToken(_profile);
 
-            using (var client = new HttpClient())
+            var client = new HttpClient();
             {
                 var accessTokenProvider = OAuthObjectFactory.AccessTokenProvider(oauthToken, _productData.Credentials, client);
                 var apiConfig = new ApiConfig(ServerUri.Activation.Instance.GetServerUriFromSettings().AbsoluteUri);
@@ -55,6 +55,7 @@ namespace Identity.Product.Services.Impl.KeyConveyor
 
                 return api.GetKeysAsync(_profile.Token.TechSmithId).ContinueWith((kt) =>
                 {
+                    client.Dispose();
                     if (kt.IsFaulted)
                     {
                         HandleExceptions(kt.Exception);
@@ -98,7 +99,7 @@ namespace Identity.Product.Services.Impl.KeyConveyor
 
             var oauthToken = OAuthObjectFactory.TechSmithAccessToken(_profile);
 
-            using (var client = new HttpClient())
+            var client = new HttpClient();
             {
                 var accessTokenProvider = OAuthObjectFactory.AccessTokenProvider(oauthToken, _productData.Credentials, client);
                 var apiConfig = new ApiConfig(ServerUri.Activation.Instance.GetServerUriFromSettings().AbsoluteUri);
@@ -106,7 +107,8 @@ namespace Identity.Product.Services.Impl.KeyConveyor
                 return api.AddKeyAsync(_profile.Token.TechSmithId, _profile.License.Key).ContinueWith(
                     (kt) =>
                     {
-                        if (kt.IsFaulted)
+                        client.Dispose();
+                        if (kt.IsFaulted || kt.IsCanceled)
                         {
                             HandleExceptions(kt.Exception);
                             return;
