@@ -93,7 +93,7 @@ namespace Identity.Product.Services.Impl
 
 			if (!string.IsNullOrEmpty(_product.LanguageCode))
 			{
-				ProductViewModel viewModel = new ProductViewModel(this) { Language = _product.LanguageCode };
+				new ProductViewModel(this) { Language = _product.LanguageCode };
 			}
 
 			_signInControl = signInControl;
@@ -655,16 +655,14 @@ namespace Identity.Product.Services.Impl
 			_identityWindow.Window.ViewModel = vm;
 			UpdateIdentityWindow();
 
-			var subWindow = _identityWindow;
-			IIdentity identityWindow = subWindow.Window;
+			IIdentity identityWindow = _identityWindow.Window;
 			identityWindow.ShowModal();
-			Outcome outcome = identityWindow.ModalResult;
-			if (outcome == Outcome.Cancel)
+			if (identityWindow.ModalResult == Outcome.Cancel)
 			{
 				_accountListener?.OnSignInRefused();
 				Log.Warning(NeverTranslateClass.NeverTranslate("Sign-in (or unlock on trial expiration) refused"));
 			}
-			subWindow.Shutdown(Outcome.Close);
+			_identityWindow.Shutdown(Outcome.Close);
 		}
 
 		#region Signing in
@@ -1182,7 +1180,7 @@ namespace Identity.Product.Services.Impl
 			return exMessage;
 		}
 
-		#region IWebUtilityConsumer
+		#region Default content provider
 
 		private IContentProvider DefaultProvider
 		{
@@ -1192,7 +1190,7 @@ namespace Identity.Product.Services.Impl
 			}
 		}
 
-		#endregion IWebUtilityConsumer
+		#endregion Default content provider
 
 		#region IContentProvider
 

@@ -48,38 +48,36 @@ namespace Identity.Product.Services.Impl.KeyConveyor
             var oauthToken = OAuthObjectFactory.TechSmithAccessToken(_profile);
 
             var client = new HttpClient();
+            var accessTokenProvider = OAuthObjectFactory.AccessTokenProvider(oauthToken, _productData.Credentials, client);
+            var apiConfig = new ApiConfig(ServerUri.Activation.Instance.GetServerUriFromSettings().AbsoluteUri);
+            var api = new ActivationKeyApi(accessTokenProvider, apiConfig);
+
+            return api.GetKeysAsync(_profile.Token.TechSmithId).ContinueWith((kt) =>
             {
-                var accessTokenProvider = OAuthObjectFactory.AccessTokenProvider(oauthToken, _productData.Credentials, client);
-                var apiConfig = new ApiConfig(ServerUri.Activation.Instance.GetServerUriFromSettings().AbsoluteUri);
-                var api = new ActivationKeyApi(accessTokenProvider, apiConfig);
-
-                return api.GetKeysAsync(_profile.Token.TechSmithId).ContinueWith((kt) =>
+                client.Dispose();
+                if (kt.IsFaulted)
                 {
-                    client.Dispose();
-                    if (kt.IsFaulted)
-                    {
-                        HandleExceptions(kt.Exception);
-                    }
-                    else if (!kt.IsCanceled && kt.Result != null)
-                    {
-                        Log.Info($"{kt.Result.Count} keys found".NeverTranslate());
-                        licenses.AddRange(kt.Result.Select(
-                                (k) => new License()
-                                {
-                                    Key = k.Key,
-                                    KeyType = GetLicenseType(k.KeyItem.LicenseType),
-                                    KeySource = License.KeySourceEnum.TechSmith,
-                                    ProductId = GetProductId(k.KeyItem.Product),
-                                    ProductVersion = k.KeyItem.Version,
-                                    IsCounterfeitKey = k.KeyItem.IsCounterfeitKey
-                                })
-                            .Where(PassesFilter));
-                    }
+                    HandleExceptions(kt.Exception);
+                }
+                else if (!kt.IsCanceled && kt.Result != null)
+                {
+                    Log.Info($"{kt.Result.Count} keys found".NeverTranslate());
+                    licenses.AddRange(kt.Result.Select(
+                            (k) => new License()
+                            {
+                                Key = k.Key,
+                                KeyType = GetLicenseType(k.KeyItem.LicenseType),
+                                KeySource = License.KeySourceEnum.TechSmith,
+                                ProductId = GetProductId(k.KeyItem.Product),
+                                ProductVersion = k.KeyItem.Version,
+                                IsCounterfeitKey = k.KeyItem.IsCounterfeitKey
+                            })
+                        .Where(PassesFilter));
+                }
 
-                    taskSource.SetResult(licenses);
-                    return licenses;
-                });
-            }
+                taskSource.SetResult(licenses);
+                return licenses;
+            });
         }
 
 
@@ -100,23 +98,21 @@ namespace Identity.Product.Services.Impl.KeyConveyor
             var oauthToken = OAuthObjectFactory.TechSmithAccessToken(_profile);
 
             var client = new HttpClient();
-            {
-                var accessTokenProvider = OAuthObjectFactory.AccessTokenProvider(oauthToken, _productData.Credentials, client);
-                var apiConfig = new ApiConfig(ServerUri.Activation.Instance.GetServerUriFromSettings().AbsoluteUri);
-                var api = new ActivationKeyApi(accessTokenProvider, apiConfig);
-                return api.AddKeyAsync(_profile.Token.TechSmithId, _profile.License.Key).ContinueWith(
-                    (kt) =>
+            var accessTokenProvider = OAuthObjectFactory.AccessTokenProvider(oauthToken, _productData.Credentials, client);
+            var apiConfig = new ApiConfig(ServerUri.Activation.Instance.GetServerUriFromSettings().AbsoluteUri);
+            var api = new ActivationKeyApi(accessTokenProvider, apiConfig);
+            return api.AddKeyAsync(_profile.Token.TechSmithId, _profile.License.Key).ContinueWith(
+                (kt) =>
+                {
+                    client.Dispose();
+                    if (kt.IsFaulted || kt.IsCanceled)
                     {
-                        client.Dispose();
-                        if (kt.IsFaulted || kt.IsCanceled)
-                        {
-                            HandleExceptions(kt.Exception);
-                            return;
-                        }
+                        HandleExceptions(kt.Exception);
+                        return;
+                    }
 
-                        _profile.License.KeyRegistered = true;
-                    });
-            }
+                    _profile.License.KeyRegistered = true;
+                });
         }
 
         [SuppressMessage("Microsoft.Design", "CA1031:DoNotCatchGeneralExceptionTypes")]

@@ -62,9 +62,7 @@ namespace Identity.Product.Services.Impl.ServerAccess
                     var accessTokenProvider = OAuthObjectFactory.AccessTokenProvider(accessToken, _oauthCredentials, httpClient);
                     var freshAccessToken = await accessTokenProvider.GetAccessTokenAsync();
                     // update tokens
-                    var tokenToUpdate = profile.Token;
-                    var convertedToken = await ConvertAsync(freshAccessToken);
-                    tokenToUpdate.MemberwiseCopy(convertedToken);
+                    profile.Token.MemberwiseCopy(await ConvertAsync(freshAccessToken));
 
                     return freshAccessToken;
                 }
