@@ -373,7 +373,7 @@ namespace Identity.Product.Services.Impl
 			{
 				CheckServerAvailableAsync()?.ContinueWith((antecedentTask) =>
 				{
-					if (antecedentTask.Result == false || antecedentTask.IsFaulted) // Unlikely there should be an exception, but check anyway.
+					if (antecedentTask.IsFaulted || antecedentTask.Result == false) // Unlikely there should be an exception, but check anyway.
 					{
 						InvokeOnMainThread(() => OnUnsuccessfulSignIn());
 						return;
@@ -1022,10 +1022,10 @@ namespace Identity.Product.Services.Impl
 
 		private void PostponeOnSuccessfulSignIn()
 		{
+			_expiredTrialResolvedEvent = new AutoResetEvent(false);
 			Task.Run(
 				() =>
 				{
-					_expiredTrialResolvedEvent = new AutoResetEvent(false);
 					_expiredTrialResolvedEvent.WaitOne();
 
 					if (_profile.IsSignedIn && !TrialExpired())
